@@ -1,0 +1,689 @@
+using ZenbevikSofwareMessageUpdateDownload;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Media;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Shorashim
+{
+    public partial class frmMain : Form
+    {
+        public frmMain()
+        {
+            InitializeComponent();
+            this.FormClosed += new FormClosedEventHandler(FormClosedEvent);
+        }
+
+        private int AdsMone;
+        private string AdsFileImported;
+        private string AdTitle;
+        private string AdUrl;
+        private string AdPic;
+
+        #region Controls
+        internal PictureBox picTitle;
+        internal TableLayoutPanel tlpAll;
+        internal TableLayoutPanel tlpList;
+        internal TableLayoutPanel tlpPirsomot;
+        internal Label lblAdTitle;
+        internal LinkLabel lblAdClickHere;
+        internal PictureBox picAd;
+        internal Label Label1;
+        internal Button btnManAddNew;
+        internal DataGridView dtgManuyList;
+        internal TableLayoutPanel tlpAchim;
+        internal Label lblBdateAch10;
+        internal Label lblAch10;
+        internal Label lblBdateAch9;
+        internal PictureBox picAch10;
+        internal Button btnAchot;
+        internal Label lblAch9;
+        internal Label lblBdateAch8;
+        internal PictureBox picAch9;
+        internal PictureBox picAch1;
+        internal Label lblAch8;
+        internal Label lblBdateAch7;
+        internal Label lblAch1;
+        internal Label lblAch7;
+        internal Label lblBdateAch6;
+        internal PictureBox picAch7;
+        internal Label lblBdateAch1;
+        internal Label lblAch6;
+        internal PictureBox picAch2;
+        internal PictureBox picAch6;
+        internal Label lblAch2;
+        internal Label lblBdateAch2;
+        internal PictureBox picAch3;
+        internal Label lblAch3;
+        internal Label lblBdateAch3;
+        internal PictureBox picAch4;
+        internal Label lblAch4;
+        internal Label lblBdateAch4;
+        internal PictureBox picAch5;
+        internal Label lblBdateAch5;
+        internal Label lblAch5;
+        internal PictureBox picAch8;
+        internal Button btnAch;
+        internal TableLayoutPanel tlpPratim;
+        internal Label lblHebrewDate;
+        internal Button btnDelete;
+        internal Button btnManEdit;
+        internal Label lblShemChoose;
+        internal TextBox txtHistory;
+        internal Label Label4;
+        internal Label lblBdate;
+        internal Label Label5;
+        internal Label lblAge;
+        internal Label lblNiftarDate;
+        internal LinkLabel lblEmail;
+        internal Label lblBdateYeled1;
+        internal Label lblBdateYeled3;
+        internal Label lblYeled1;
+        internal Label lblBdateYeled7;
+        internal Label lblBdateYeled9;
+        internal Label lblBdateYeled2;
+        internal Label lblBdateYeled4;
+        internal Label lblBdateYeled8;
+        internal Label lblYeled3;
+        internal Label lblBdateYeled10;
+        internal PictureBox picYeled10;
+        internal PictureBox picYeled4;
+        internal Label lblYeled8;
+        internal PictureBox picYeled8;
+        internal PictureBox picYeled3;
+        internal PictureBox picYeled1;
+        internal Button btnBen;
+        internal Label lblYeled10;
+        internal PictureBox picYeled2;
+        internal Label lblYeled2;
+        internal PictureBox picYeled9;
+        internal Label lblYeled9;
+        internal PictureBox picYeled5;
+        internal Label lblYeled5;
+        internal Label lblBdateYeled5;
+        internal PictureBox picYeled6;
+        internal Label lblYeled6;
+        internal Label lblBdateYeled6;
+        internal PictureBox picYeled7;
+        internal Label lblYeled7;
+        internal Label lblYeled4;
+        internal Button btnBat;
+        internal TableLayoutPanel tlpTmunot;
+        internal PictureBox picMain;
+        internal TableLayoutPanel tlpBatZug;
+        internal Label Label9;
+        internal Label lblZugName;
+        internal PictureBox picZug;
+        internal Label lblZugBdate;
+        internal Button btnZug;
+        internal TableLayoutPanel tlpHorim;
+        internal Label lblMotherBdate;
+        internal Label Label7;
+        internal Label lblFatherBdate;
+        internal Label lblMotherName;
+        internal Button btnMother;
+        internal Label Label52;
+        internal Label lblFatherName;
+        internal PictureBox picFather;
+        internal PictureBox picMother;
+        internal Button btnFather;
+        private TableLayoutPanel tlpTitle;
+        internal Label lblTime;
+        internal Label lblCurrentVersion;
+        internal Label lblHNiftarDate;
+        public Label lblMin;
+        private Label lblZugManId;
+        private Label lblMotherManId;
+        private Label lblFatherManId;
+        private Label lblYeledManId10;
+        private Label lblYeledManId9;
+        private Label lblYeledManId8;
+        private Label lblYeledManId7;
+        private Label lblYeledManId6;
+        private Label lblYeledManId5;
+        private Label lblYeledManId4;
+        private Label lblYeledManId3;
+        private Label lblYeledManId2;
+        private Label lblYeledManId1;
+        private Label lblAchManId1;
+        private Label lblAchManId10;
+        private Label lblAchManId9;
+        private Label lblAchManId8;
+        private Label lblAchManId7;
+        private Label lblAchManId6;
+        private Label lblAchManId5;
+        private Label lblAchManId4;
+        private Label lblAchManId3;
+        private Label lblAchManId2;
+        internal System.Windows.Forms.Timer tmrNow;
+        internal ListBox lstAdsInSoftware;
+        #endregion
+
+        #region Public Classes
+        WebClient client = new WebClient();
+        #endregion
+
+        private IContainer components = null;
+
+        #region load
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            frmLogIn LogInForm = new frmLogIn();
+            LogInForm.ShowDialog();
+
+            try
+            {
+                lblCurrentVersion.Text = Globals.Girsa;
+                LoadManuyToList();
+            }
+            catch
+            {
+                Application.Exit();
+            }
+
+            Globals.Peilut += "התחלת השימוש בתוכנה " + Globals.Tochna + " " + DateTime.Now + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+            Globals.Peilut += "גרסת תוכנה " + Globals.Girsa + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+            Globals.Peilut += "קוד משתמש " + Globals.UserId + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+            Globals.Peilut += "שם משתמש " + Globals.FullName + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+            Globals.Peilut += "אימייל " + Globals.EmailAddress + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+
+            try
+            {
+                this.lstAdsInSoftware.Width = 1;
+                this.lstAdsInSoftware.Height = 1;
+                this.lstAdsInSoftware.Location = new Point(20, 20);
+                this.lstAdsInSoftware.Items.Clear();
+
+                AdsMone = 0;
+
+                lblAdTitle.Text = "";
+                lblAdClickHere.Text = "";
+                picAd.Load("https://i.imgur.com/Mscyej8.png");
+                AdUrl = "https://best.example/";
+            }
+            catch
+            {
+                tlpPirsomot.Visible = false;
+            }
+
+            Pirsomot();
+        }
+
+#endregion
+
+        private void Pirsomot()
+        {
+            Globals.sqlSend = "SELECT SoftName, Koteret, Kishur, Tmuna FROM tblPirsomot WHERE SoftName = '" + SqlText(Globals.Tochna) + "'";
+
+            try
+            {
+                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient();
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
+
+            if (Globals.responseSend != "Invalid")
+            {
+                if (lstAdsInSoftware.Items.Count == 0)
+                    LoadAdsInSoftware();
+            }
+            else
+            {
+                tmrNow.Enabled = false;
+                this.lblTime.Visible = false;
+            }
+
+         
+        }
+
+        private static string SqlText(object value)
+        {
+            return Convert.ToString(value).Replace("\\", "\\\\").Replace("'", "''");
+        }
+
+        private static string UrlText(string value)
+        {
+            return Uri.EscapeDataString(value ?? "");
+        }
+
+        private void LoadAdsInSoftware()
+        {
+            using (WebClient client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+                Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+                var rowsFromCalled = Globals.responseSend.Split('\n');
+
+                foreach (var row in rowsFromCalled)
+                {
+                    if (row != Globals.Tochna)
+                    {
+                        lstAdsInSoftware.Items.Add(row);
+                    }
+                }
+            }
+        }
+
+        private void LoadManuyToList()
+        {
+            Globals.sqlSend = "SELECT UserId, ManId, Lname, Fname, Bdate FROM tblShorashimMan WHERE UserId = '" + SqlText(Globals.UserId) + "' ORDER BY Lname, Fname";
+
+            try
+            {
+                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient();
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
+
+            DataGridViewImageColumn imgColumn = new DataGridViewImageColumn();
+
+            dtgManuyList.Columns.Clear();
+            dtgManuyList.Columns.Add("UserId", "קוד");
+            dtgManuyList.Columns.Add("ManId", "קוד");
+            dtgManuyList.Columns.Add("Lname", "שם משפחה");
+            dtgManuyList.Columns.Add("Fname", "שם פרטי");
+            dtgManuyList.Columns.Add("Bdate", "ת.לידה");
+            dtgManuyList.Columns[0].Visible = false;
+            dtgManuyList.Columns[1].Visible = false;
+            dtgManuyList.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            dtgManuyList.Columns[3].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            dtgManuyList.Columns[4].Width = 70;
+            dtgManuyList.Columns[4].DefaultCellStyle.Format = "dd/MM/yyyy";
+
+            this.Cursor = Cursors.WaitCursor;
+
+            #region במקרה ואין נתונים להצגה במסד הנתונים
+            if (Globals.responseSend != "Invalid")
+            {
+                #region האכלת הגריד בתוצאות
+                using (WebClient client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                {
+                    Globals.responseSend = client.DownloadString(Globals.urlSend);
+                    Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+                    var rowsFromCalled = Globals.responseSend.Split('\n');
+                    int x = 0;
+
+                    var newrow = new DataGridViewRow();
+                    foreach (var row in rowsFromCalled)
+                    {
+                        x++;
+                        if (x == 6)
+                        {
+                            dtgManuyList.Rows.Add(newrow);
+                            newrow = new DataGridViewRow();
+                            x = 1;
+                        }
+
+                        #region נתוני מסד נתונים
+                        try
+                        {
+                            switch (x)
+                            {
+                                //UserId
+                                case 1:
+                                    Shoresh.UserId = row;
+                                    newrow.Cells.Add(new DataGridViewTextBoxCell() { Value = Shoresh.UserId });
+                                    break;
+                                //ManId
+                                case 2:
+                                    Shoresh.ManId = row;
+                                    newrow.Cells.Add(new DataGridViewTextBoxCell() { Value = Shoresh.ManId });
+                                    break;
+                                //Lname
+                                case 3:
+                                    Shoresh.Lname = row;
+                                    newrow.Cells.Add(new DataGridViewTextBoxCell() { Value = Shoresh.Lname });
+                                    break;
+                                //Fname
+                                case 4:
+                                    Shoresh.Fname = row;
+                                    newrow.Cells.Add(new DataGridViewTextBoxCell() { Value = Shoresh.Fname });
+                                    break;
+                                case 5:
+                                    Shoresh.Bdate = row;
+                                    newrow.Cells.Add(new DataGridViewTextBoxCell() { Value = Shoresh.Bdate });
+                                    break;
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
+                        #endregion
+                    }
+                    dtgManuyList.Rows.Add(newrow);
+                }
+                #endregion
+            }
+            else
+            {
+                //במקרה ואין נתונים להצגה
+                MessageBox.Show("מסד הנתונים כרגע אינו מכיל אף נתון. הינך מועבר ישירות להוספת שם חדש", "מסד נתונים ריק",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Cursor = Cursors.Default;
+                btnManAddNew.PerformClick();
+            }
+            #endregion
+
+            #region טעינת נתוני הלוח לפי שורש אחרון שנבחר
+            dtgManuyList.CurrentCell = dtgManuyList.Rows[Shoresh.RowChosen].Cells[3];
+            DataGridViewCell cell = dtgManuyList.CurrentCell;
+            DataGridViewCellEventArgs arg = new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex);
+            dtgManuyList_CellClick(dtgManuyList, arg);
+            #endregion
+
+            this.Cursor = Cursors.Default;
+        }
+
+        #region FormClosed
+        private void FormClosedEvent(object sender, FormClosedEventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+
+            #region send peilut
+            if (Globals.PirsometClick == 1)
+            {
+                try
+                {
+                    Shlach.Nose = "שימוש בתוכנה " + Globals.Tochna + " על ידי " + Globals.FullName;
+                    string PeilFrom = Globals.FullName + "<" + Globals.SoftwareEmail + ">";
+
+                    client = new WebClient();
+                    Shlach.sqlSend = "emailto=" + UrlText(Globals.SoftwareEmail) + "&emailsubject=" + UrlText(Shlach.Nose) + "&emailmessage=" + UrlText(Globals.Peilut) + "&emailfrom=" + UrlText(PeilFrom);
+                    Shlach.urlSend = "https://mysoft.example/doar.php?" + Shlach.sqlSend;
+                    Shlach.responseSend = client.DownloadString(Shlach.urlSend);
+                    Application.DoEvents();
+                }
+                catch { }
+            }
+            #endregion
+
+            this.Cursor = Cursors.Default;
+            string Msg = "";
+            Msg += "תודה שהשתמשת בתוכנה " + Globals.Tochna + Environment.NewLine;
+            Msg += "נא ספרו לאחרים על התוכנה." + Environment.NewLine;
+            Msg += Environment.NewLine;
+            Msg += "אופק סופט" + Environment.NewLine;
+            Msg += Globals.TochnaUrl + Environment.NewLine;
+            Msg += Environment.NewLine;
+            MessageBox.Show(Msg, "יציאה", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        #endregion
+
+
+        private void btnManAddNew_Click(object sender, EventArgs e)
+        {
+            Globals.Peilut += "לחץ על הוסף שם חדש" + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+            Globals.AdkenPratim = 0;
+            frmManNew ManNewForm = new frmManNew();
+            ManNewForm.ShowDialog();
+            LoadManuyToList();
+        }
+
+
+
+        private void AchimCheck()
+        {
+            List<object> AchimList = new List<object>();
+
+            #region כמה אחים יש
+            Globals.sqlSend = "SELECT COUNT(*) FROM tblShorashimConn WHERE (ManId = '" + SqlText(Shoresh.ManId) + "') AND ((ConType = 'Ach') OR (ConType = 'Achot')) ";
+            try
+            {
+                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+                Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+                Shoresh.AchimMaxRecords = int.Parse(Globals.responseSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
+            #endregion
+
+            #region נתון גולמי
+            Globals.sqlSend = "SELECT * FROM tblShorashimConn WHERE (ManId = '" + SqlText(Shoresh.ManId) + "') AND ((ConType = 'Ach') OR (ConType = 'Achot')) ";
+
+            try
+            {
+                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+                Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
+
+            if (Globals.responseSend != "Invalid")
+            {
+                using (WebClient client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                {
+                    Globals.responseSend = client.DownloadString(Globals.urlSend);
+                    Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+
+                    var rowsFromCalled = Globals.responseSend.Split('\n');
+                    int x = 0;
+                    foreach (var row in rowsFromCalled)
+                    {
+                        x++;
+                        //הגבלה למספר האחים האפשריים
+                        if (x <= (Shoresh.AchimMaxRecords * 4))
+                        {
+                            AchimList.Add(row);
+                        }
+                    }
+                }
+            }
+
+            #endregion
+
+            lblAchManId1.Text = "0";
+            lblAchManId2.Text = "0";
+            lblAchManId3.Text = "0";
+            lblAchManId4.Text = "0";
+            lblAchManId5.Text = "0";
+            lblAchManId6.Text = "0";
+            lblAchManId7.Text = "0";
+            lblAchManId8.Text = "0";
+            lblAchManId9.Text = "0";
+            lblAchManId10.Text = "0";
+
+            lblAch1.Text = "";
+            lblAch2.Text = "";
+            lblAch3.Text = "";
+            lblAch4.Text = "";
+            lblAch5.Text = "";
+            lblAch6.Text = "";
+            lblAch7.Text = "";
+            lblAch8.Text = "";
+            lblAch9.Text = "";
+            lblAch10.Text = "";
+
+            lblBdateAch1.Text = "";
+            lblBdateAch2.Text = "";
+            lblBdateAch3.Text = "";
+            lblBdateAch4.Text = "";
+            lblBdateAch5.Text = "";
+            lblBdateAch6.Text = "";
+            lblBdateAch7.Text = "";
+            lblBdateAch8.Text = "";
+            lblBdateAch9.Text = "";
+            lblBdateAch10.Text = "";
+
+            picAch1.Load(Globals.NoPic);
+            picAch2.Load(Globals.NoPic);
+            picAch3.Load(Globals.NoPic);
+            picAch4.Load(Globals.NoPic);
+            picAch5.Load(Globals.NoPic);
+            picAch6.Load(Globals.NoPic);
+            picAch7.Load(Globals.NoPic);
+            picAch8.Load(Globals.NoPic);
+            picAch9.Load(Globals.NoPic);
+            picAch10.Load(Globals.NoPic);
+
+            int x1 = 0;
+            Shoresh.MisparAch = 0;
+            foreach (string row3 in AchimList)
+            {
+                x1++;
+                if (0 == x1 % (4))
+                {
+                    Shoresh.AchManId = row3;
+                    Shoresh.MisparAch++;
+                    AchPratim();
+                }
+            }
+        }
+
+        private void AchPratim()
+        {
+            Globals.sqlSend = "SELECT ManId, Fname, Lname, Bdate, PicUrl FROM tblShorashimMan WHERE ManId = '" + SqlText(Shoresh.AchManId) + "'";
+
+            try
+            {
+                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient();
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
+
+            if (Globals.responseSend != "Invalid")
+            {
+                using (WebClient client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                {
+                    Globals.responseSend = client.DownloadString(Globals.urlSend);
+                    Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
+                    var rowsFromCalled = Globals.responseSend.Split('\n');
+
+                    try
+                    {
+                        Shoresh.AchFname = rowsFromCalled[1];
+                        Shoresh.AchLname = rowsFromCalled[2];
+                        Shoresh.AchBdate = rowsFromCalled[3];
+                        Shoresh.AchPicUrl = rowsFromCalled[4];
+
+                        switch (Shoresh.MisparAch)
+                        {
+                            case 1:
+                                lblAchManId1.Text = Shoresh.AchManId;
+                                lblAch1.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch1.Visible = true;
+                                lblBdateAch1.Text = Shoresh.AchBdate;
+                                picAch1.Visible = true;
+                                picAch1.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 2:
+                                lblAchManId2.Text = Shoresh.AchManId;
+                                lblAch2.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch2.Visible = true;
+                                lblBdateAch2.Text = Shoresh.AchBdate;
+                                picAch2.Visible = true;
+                                picAch2.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 3:
+                                lblAchManId3.Text = Shoresh.AchManId;
+                                lblAch3.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch3.Visible = true;
+                                lblBdateAch3.Text = Shoresh.AchBdate;
+                                picAch3.Visible = true;
+                                picAch3.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 4:
+                                lblAchManId4.Text = Shoresh.AchManId;
+                                lblAch4.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch4.Visible = true;
+                                lblBdateAch4.Text = Shoresh.AchBdate;
+                                picAch4.Visible = true;
+                                picAch4.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 5:
+                                lblAchManId5.Text = Shoresh.AchManId;
+                                lblAch5.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch5.Visible = true;
+                                lblBdateAch5.Text = Shoresh.AchBdate;
+                                picAch5.Visible = true;
+                                picAch5.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 6:
+                                lblAchManId6.Text = Shoresh.AchManId;
+                                lblAch6.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch6.Visible = true;
+                                lblBdateAch6.Text = Shoresh.AchBdate;
+                                picAch6.Visible = true;
+                                picAch6.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 7:
+                                lblAchManId7.Text = Shoresh.AchManId;
+                                lblAch7.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch7.Visible = true;
+                                lblBdateAch7.Text = Shoresh.AchBdate;
+                                picAch7.Visible = true;
+                                picAch7.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 8:
+                                lblAchManId8.Text = Shoresh.AchManId;
+                                lblAch8.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch8.Visible = true;
+                                lblBdateAch8.Text = Shoresh.AchBdate;
+                                picAch8.Visible = true;
+                                picAch8.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 9:
+                                lblAchManId9.Text = Shoresh.AchManId;
+                                lblAch9.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch9.Visible = true;
+                                lblBdateAch9.Text = Shoresh.AchBdate;
+                                picAch9.Visible = true;
+                                picAch9.Load(Shoresh.AchPicUrl);
+                                break;
+                            case 10:
+                                lblAchManId10.Text = Shoresh.AchManId;
+                                lblAch10.Text = Shoresh.AchFname + " " + Shoresh.AchLname;
+                                lblBdateAch10.Visible = true;
+                                lblBdateAch10.Text = Shoresh.AchBdate;
+                                picAch10.Visible = true;
+                                picAch10.Load(Shoresh.AchPicUrl);
+                                break;
+                        }
+
+                    }
+                    catch
+                    {
+                    }
+
+                }
+            }
+        }
+
+    }
+}
