@@ -39,6 +39,11 @@ namespace Shorashim
 
         public static string TochnaUrl = "https://software.example/shorashim/";
 
+        // Web services addresses - appSettings of App.config
+        public static string AccountsUrl = System.Configuration.ConfigurationManager.AppSettings["AccountsUrl"];
+        public static string MySoftUrl = System.Configuration.ConfigurationManager.AppSettings["MySoftUrl"];
+        public static string ServiceUrl = System.Configuration.ConfigurationManager.AppSettings["ServiceUrl"];
+
         // Peilut
         public static string Peilut = "";
 
@@ -51,7 +56,7 @@ namespace Shorashim
         /// <summary>
         /// Fixed at first use from the startup folder, so NoPic.jpg must sit beside the executable.
         /// </summary>
-        public static string NoPic = Application.StartupPath + @"\NoPic.jpg";
+        public static string NoPic = System.IO.Path.Combine(Application.StartupPath, "NoPic.jpg");
         public static int PirsometClick = 0;
 
     }

@@ -46,7 +46,7 @@ namespace Shorashim
 
             try
             {
-                Globals.urlSend = "https://accounts.example/userlogin.php?sqlqu=" + Globals.sqlSend;
+                Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
                 client = new System.Net.WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
             }
@@ -155,7 +155,7 @@ namespace Shorashim
 
             Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + Globals.EmailAddress + "') AND (softname = '" + Globals.Tochna + "')";
 
-            string urlCheck = "https://accounts.example/userlogin.php?sqlqu=" + Globals.sqlSend;
+            string urlCheck = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
             client = new System.Net.WebClient();
             Globals.responseSend = client.DownloadString(urlCheck);
 
@@ -200,7 +200,7 @@ namespace Shorashim
                 Globals.sqlSend = "INSERT INTO tblUser (emailaddress, fullname, password, softname, userstatus, startdate, enddate) VALUES ('" +
                     Globals.EmailAddress + "', '" + Globals.FullName + "', '" + Globals.Sisma + "', '" + Globals.Tochna + "', '" + Globals.UserStatus + "', '" + Globals.StartDate + "', '" + Globals.EndDate + "')";
 
-                Globals.urlSend = "https://accounts.example/newuserlogin.php?sqlqu=" + Globals.sqlSend;
+                Globals.urlSend = Globals.AccountsUrl + "newuserlogin.php?sqlqu=" + Globals.sqlSend;
                 client = new System.Net.WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -216,7 +216,7 @@ namespace Shorashim
                     Globals.sqlSend = "emailto=" + Globals.EmailAddress + "&emailsubject=" + string_sDate +
                         "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
 
-                    Globals.urlSend = "https://accounts.example/doar.php?" + Globals.sqlSend;
+                    Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
                     Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -238,7 +238,7 @@ namespace Shorashim
                     Globals.sqlSend = "emailto=" + Globals.SoftwareEmail + "&emailsubject=" + string_sDate +
                         "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
 
-                    Globals.urlSend = "https://accounts.example/doar.php?" + Globals.sqlSend;
+                    Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
                     Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -273,7 +273,7 @@ namespace Shorashim
 
             Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + Globals.EmailAddress + "') AND (softname = '" + Globals.Tochna + "')";
 
-            Globals.urlSend = "https://accounts.example/userlogin.php?sqlqu=" + Globals.sqlSend;
+            Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
             client = new System.Net.WebClient();
             Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -312,7 +312,7 @@ namespace Shorashim
             Globals.sqlSend = "emailto=" + Globals.EmailAddress + "&emailsubject=" + string_sDate +
                         "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
 
-            Globals.urlSend = "https://accounts.example/doar.php?" + Globals.sqlSend;
+            Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
             client = new System.Net.WebClient();
             Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -353,7 +353,7 @@ namespace Shorashim
             NavigateWebURL("https://support.example/contact/", "default");
         }
 
-        private void NavigateWebURL(string URL, string browser = "default")
+        internal static void NavigateWebURL(string URL, string browser = "default")
         {
             if (browser.Equals("default"))
             {

@@ -2169,7 +2169,7 @@ namespace Shorashim
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "שורשים";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormClosedEvent);
             this.Load += new System.EventHandler(this.frmMain_Load);
             this.tlpAll.ResumeLayout(false);
             this.tlpTitle.ResumeLayout(false);

@@ -1,4 +1,3 @@
-using ZenbevikSofwareMessageUpdateDownload;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +15,6 @@ namespace Shorashim
         public frmMain()
         {
             InitializeComponent();
-            this.FormClosed += new FormClosedEventHandler(FormClosedEvent);
         }
 
         private int AdsMone;
@@ -24,6 +22,7 @@ namespace Shorashim
         private string AdTitle;
         private string AdUrl;
         private string AdPic;
+        private int MoneShniyot;
 
         #region Controls
         internal PictureBox picTitle;
@@ -175,6 +174,7 @@ namespace Shorashim
         {
             frmLogIn LogInForm = new frmLogIn();
             LogInForm.ShowDialog();
+            this.Enabled = true;
 
             try
             {
@@ -227,7 +227,7 @@ namespace Shorashim
 
             try
             {
-                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
                 client = new WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
             }
@@ -285,7 +285,7 @@ namespace Shorashim
 
             try
             {
-                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
                 client = new WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
             }
@@ -381,7 +381,7 @@ namespace Shorashim
                 MessageBox.Show("מסד הנתונים כרגע אינו מכיל אף נתון. הינך מועבר ישירות להוספת שם חדש", "מסד נתונים ריק",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Cursor = Cursors.Default;
-                btnManAddNew.PerformClick();
+                btnManAddNew_Click(btnManAddNew, EventArgs.Empty);
             }
             #endregion
 
@@ -410,7 +410,7 @@ namespace Shorashim
 
                     client = new WebClient();
                     Shlach.sqlSend = "emailto=" + UrlText(Globals.SoftwareEmail) + "&emailsubject=" + UrlText(Shlach.Nose) + "&emailmessage=" + UrlText(Globals.Peilut) + "&emailfrom=" + UrlText(PeilFrom);
-                    Shlach.urlSend = "https://mysoft.example/doar.php?" + Shlach.sqlSend;
+                    Shlach.urlSend = Globals.MySoftUrl + "doar.php?" + Shlach.sqlSend;
                     Shlach.responseSend = client.DownloadString(Shlach.urlSend);
                     Application.DoEvents();
                 }
@@ -451,7 +451,7 @@ namespace Shorashim
             Globals.sqlSend = "SELECT COUNT(*) FROM tblShorashimConn WHERE (ManId = '" + SqlText(Shoresh.ManId) + "') AND ((ConType = 'Ach') OR (ConType = 'Achot')) ";
             try
             {
-                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
                 client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
                 Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
@@ -469,7 +469,7 @@ namespace Shorashim
 
             try
             {
-                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
                 client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
                 Globals.responseSend = Globals.responseSend.Replace("<br>", "\n");
@@ -567,7 +567,7 @@ namespace Shorashim
 
             try
             {
-                Globals.urlSend = "https://mysoft.example/shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
                 client = new WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
             }
@@ -684,6 +684,479 @@ namespace Shorashim
                 }
             }
         }
+
+        #region שם נבחר
+        private void dtgManuyList_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+
+            Shoresh.RowChosen = e.RowIndex;
+            Shoresh.ManId = Convert.ToString(dtgManuyList.Rows[e.RowIndex].Cells[1].Value);
+
+            string[] pratim = HaretzSql("SELECT Lname, Fname, Zachar, Bdate, Niftar, NiftarDate, Email, PicUrl, History FROM tblShorashimMan WHERE ManId = '" + SqlText(Shoresh.ManId) + "'");
+            if (pratim.Length < 9)
+                return;
+
+            Shoresh.Lname = pratim[0];
+            Shoresh.Fname = pratim[1];
+            Shoresh.Zachar = int.Parse(pratim[2]);
+            Shoresh.Bdate = pratim[3];
+            Shoresh.Niftar = int.Parse(pratim[4]);
+            Shoresh.NiftarDate = pratim[5];
+            Shoresh.Email = pratim[6];
+            Shoresh.PicUrl = pratim[7];
+            //ההיסטוריה אחרונה ועשויה להכיל שורות
+            Shoresh.History = string.Join("\n", pratim, 8, pratim.Length - 8);
+
+            DateTime bdate = DateTime.Parse(Shoresh.Bdate);
+            Shoresh.Hdate = frmManNew.GetHebrewJewishDateString(bdate, false);
+
+            lblShemChoose.Text = Shoresh.Fname + " " + Shoresh.Lname;
+            lblMin.Text = Shoresh.Zachar == 1 ? "זכר" : "נקבה";
+            lblBdate.Text = Shoresh.Bdate;
+            lblHebrewDate.Text = Shoresh.Hdate;
+
+            if (Shoresh.Niftar == 1)
+            {
+                int gil = DateTime.Today.Year - bdate.Year;
+                if (bdate.Date > DateTime.Today.AddYears(-gil))
+                    gil--;
+                lblNiftarDate.Text = "גיל:";
+                lblAge.Text = gil.ToString();
+                lblHNiftarDate.Text = "";
+            }
+            else
+            {
+                Shoresh.HNiftaraDate = frmManNew.GetHebrewJewishDateString(DateTime.Parse(Shoresh.NiftarDate), false);
+                lblNiftarDate.Text = "תאריך פטירה:";
+                lblAge.Text = Shoresh.NiftarDate;
+                lblHNiftarDate.Text = Shoresh.HNiftaraDate;
+            }
+
+            lblEmail.Text = Shoresh.Email;
+            txtHistory.Text = Shoresh.History;
+            LoadTmuna(picMain, Shoresh.PicUrl);
+
+            KirvaCheck();
+            AchimCheck();
+        }
+
+        private void KirvaCheck()
+        {
+            Label[] lblYeled = { lblYeled1, lblYeled2, lblYeled3, lblYeled4, lblYeled5, lblYeled6, lblYeled7, lblYeled8, lblYeled9, lblYeled10 };
+            Label[] lblBdateYeled = { lblBdateYeled1, lblBdateYeled2, lblBdateYeled3, lblBdateYeled4, lblBdateYeled5, lblBdateYeled6, lblBdateYeled7, lblBdateYeled8, lblBdateYeled9, lblBdateYeled10 };
+            PictureBox[] picYeled = { picYeled1, picYeled2, picYeled3, picYeled4, picYeled5, picYeled6, picYeled7, picYeled8, picYeled9, picYeled10 };
+            Label[] lblYeledManId = { lblYeledManId1, lblYeledManId2, lblYeledManId3, lblYeledManId4, lblYeledManId5, lblYeledManId6, lblYeledManId7, lblYeledManId8, lblYeledManId9, lblYeledManId10 };
+            List<string> yeladim = new List<string>();
+
+            Shoresh.FatherManId = null;
+            Shoresh.MotherManId = null;
+            Shoresh.ZugManId = null;
+
+            string[] kesharim = HaretzSql("SELECT ConType, ConnectionManId FROM tblShorashimConn WHERE ManId = '" + SqlText(Shoresh.ManId) + "' ORDER BY ConnId");
+            for (int i = 0; i + 1 < kesharim.Length; i += 2)
+            {
+                switch (kesharim[i])
+                {
+                    case "Father":
+                        Shoresh.FatherManId = kesharim[i + 1];
+                        break;
+                    case "Mother":
+                        Shoresh.MotherManId = kesharim[i + 1];
+                        break;
+                    case "Zug":
+                        Shoresh.ZugManId = kesharim[i + 1];
+                        break;
+                    case "Ben":
+                    case "Bat":
+                        yeladim.Add(kesharim[i + 1]);
+                        break;
+                }
+            }
+
+            KarovPratim(Shoresh.FatherManId, lblFatherName, lblFatherBdate, picFather, lblFatherManId);
+            KarovPratim(Shoresh.MotherManId, lblMotherName, lblMotherBdate, picMother, lblMotherManId);
+            KarovPratim(Shoresh.ZugManId, lblZugName, lblZugBdate, picZug, lblZugManId);
+
+            //הגבלה למספר הילדים האפשריים
+            Shoresh.YeladimMaxRecords = Math.Min(yeladim.Count, lblYeled.Length);
+            for (Shoresh.MisparYeled = 1; Shoresh.MisparYeled <= lblYeled.Length; Shoresh.MisparYeled++)
+            {
+                int i = Shoresh.MisparYeled - 1;
+                Shoresh.YeledManId = Shoresh.MisparYeled <= Shoresh.YeladimMaxRecords ? yeladim[i] : null;
+                KarovPratim(Shoresh.YeledManId, lblYeled[i], lblBdateYeled[i], picYeled[i], lblYeledManId[i]);
+            }
+        }
+
+        private void KarovPratim(string manId, Label lblShem, Label lblTaarich, PictureBox pic, Label lblManId)
+        {
+            lblManId.Text = "0";
+            lblShem.Text = "";
+            lblTaarich.Text = "";
+            pic.Load(Globals.NoPic);
+
+            if (manId == null)
+                return;
+
+            string[] pratim = HaretzSql("SELECT ManId, Fname, Lname, Bdate, PicUrl FROM tblShorashimMan WHERE ManId = '" + SqlText(manId) + "'");
+            if (pratim.Length < 5)
+                return;
+
+            lblManId.Text = pratim[0];
+            lblShem.Text = pratim[1] + " " + pratim[2];
+            lblTaarich.Text = pratim[3];
+            LoadTmuna(pic, pratim[4]);
+        }
+
+        private static void LoadTmuna(PictureBox pic, string url)
+        {
+            try
+            {
+                pic.Load(url);
+            }
+            catch
+            {
+                pic.Load(Globals.NoPic);
+            }
+        }
+
+        private string[] HaretzSql(string sql)
+        {
+            Globals.sqlSend = sql;
+
+            try
+            {
+                Globals.urlSend = Globals.MySoftUrl + "shorashim/haretzsql.php?sqlqu=" + UrlText(Globals.sqlSend);
+                client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return new string[0];
+            }
+
+            if (Globals.responseSend == "Invalid")
+                return new string[0];
+
+            return Globals.responseSend.Replace("<br>", "\n").Split('\n');
+        }
+
+        private static void RashemPeilut(string peula)
+        {
+            Globals.Peilut += peula + Environment.NewLine;
+            Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
+        }
+        #endregion
+
+        #region מעבר לקרוב
+        private void BacharManId(string manId)
+        {
+            foreach (DataGridViewRow row in dtgManuyList.Rows)
+            {
+                if (Convert.ToString(row.Cells[1].Value) == manId)
+                {
+                    dtgManuyList.CurrentCell = row.Cells[3];
+                    dtgManuyList_CellClick(dtgManuyList, new DataGridViewCellEventArgs(3, row.Index));
+                    return;
+                }
+            }
+        }
+
+        private void KarovClick(Label lblManId)
+        {
+            if (lblManId.Text == "0")
+                return;
+
+            RashemPeilut("עבר לקרוב " + lblManId.Text);
+            BacharManId(lblManId.Text);
+        }
+
+        private void picFather_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblFatherManId);
+        }
+
+        private void picMother_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblMotherManId);
+        }
+
+        private void picZug_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblZugManId);
+        }
+
+        private void picYeled1_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId1);
+        }
+
+        private void picYeled2_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId2);
+        }
+
+        private void picYeled3_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId3);
+        }
+
+        private void picYeled4_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId4);
+        }
+
+        private void picYeled5_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId5);
+        }
+
+        private void picYeled6_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId6);
+        }
+
+        private void picYeled7_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId7);
+        }
+
+        private void picYeled8_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId8);
+        }
+
+        private void picYeled9_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId9);
+        }
+
+        private void picYeled10_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblYeledManId10);
+        }
+
+        private void picAch1_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId1);
+        }
+
+        private void picAch2_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId2);
+        }
+
+        private void picAch3_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId3);
+        }
+
+        private void picAch4_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId4);
+        }
+
+        private void picAch5_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId5);
+        }
+
+        private void picAch6_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId6);
+        }
+
+        private void picAch7_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId7);
+        }
+
+        private void picAch8_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId8);
+        }
+
+        private void picAch9_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId9);
+        }
+
+        private void picAch10_Click(object sender, EventArgs e)
+        {
+            KarovClick(lblAchManId10);
+        }
+
+        private void picMain_MouseMove(object sender, MouseEventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Hand;
+        }
+
+        private void picMain_MouseLeave(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Default;
+        }
+        #endregion
+
+        #region הוספת קרוב
+        private void btnFather_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Father");
+        }
+
+        private void btnMother_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Mother");
+        }
+
+        private void btnZug_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Zug");
+        }
+
+        private void btnBen_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Ben");
+        }
+
+        private void btnBat_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Bat");
+        }
+
+        private void btnAch_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Ach");
+        }
+
+        private void btnAchot_Click(object sender, EventArgs e)
+        {
+            HosafatKarov("Achot");
+        }
+
+        private void HosafatKarov(string conType)
+        {
+            RashemPeilut("לחץ על הוסף קרוב " + conType);
+            string manId = Shoresh.ManId;
+            Shoresh.ConType = conType;
+            //שמירת מין השם הנבחר לפני ששמירת השם החדש דורסת אותו
+            Shoresh.ConMinMain = Convert.ToString(Shoresh.Zachar);
+
+            Globals.AdkenPratim = 0;
+            frmManNew ManNewForm = new frmManNew();
+            if (ManNewForm.ShowDialog() == DialogResult.OK)
+            {
+                string[] chadash = HaretzSql("SELECT MAX(ManId) FROM tblShorashimMan WHERE UserId = '" + SqlText(Globals.UserId) + "'");
+                if (chadash.Length > 0)
+                {
+                    Shoresh.ConnectionManId = chadash[0];
+                    bool zachar = Shoresh.ConMinMain == "1";
+                    string hafuch;
+                    switch (conType)
+                    {
+                        case "Father":
+                        case "Mother":
+                            hafuch = zachar ? "Ben" : "Bat";
+                            break;
+                        case "Ben":
+                        case "Bat":
+                            hafuch = zachar ? "Father" : "Mother";
+                            break;
+                        case "Zug":
+                            hafuch = "Zug";
+                            break;
+                        default:
+                            hafuch = zachar ? "Ach" : "Achot";
+                            break;
+                    }
+
+                    HaretzSql("INSERT INTO tblShorashimConn (ManId, ConType, ConnectionManId) VALUES ('" + SqlText(manId) + "', '" + SqlText(Shoresh.ConType) + "', '" + SqlText(Shoresh.ConnectionManId) + "')");
+                    HaretzSql("INSERT INTO tblShorashimConn (ManId, ConType, ConnectionManId) VALUES ('" + SqlText(Shoresh.ConnectionManId) + "', '" + SqlText(hafuch) + "', '" + SqlText(manId) + "')");
+                }
+            }
+
+            LoadManuyToList();
+            BacharManId(manId);
+        }
+        #endregion
+
+        #region עדכון ומחיקה
+        private void picMain_Click(object sender, EventArgs e)
+        {
+            btnManEdit_Click(sender, e);
+        }
+
+        private void btnManEdit_Click(object sender, EventArgs e)
+        {
+            RashemPeilut("לחץ על ערוך פרטים");
+            string manId = Shoresh.ManId;
+            Globals.AdkenPratim = 1;
+            frmManNew ManNewForm = new frmManNew();
+            ManNewForm.ShowDialog();
+            LoadManuyToList();
+            BacharManId(manId);
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("האם למחוק את " + lblShemChoose.Text + " מהרשימה?", "מחיקת שם", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            RashemPeilut("מחק את " + lblShemChoose.Text);
+            HaretzSql("DELETE FROM tblShorashimConn WHERE (ManId = '" + SqlText(Shoresh.ManId) + "') OR (ConnectionManId = '" + SqlText(Shoresh.ManId) + "')");
+            HaretzSql("DELETE FROM tblShorashimMan WHERE ManId = '" + SqlText(Shoresh.ManId) + "'");
+            Shoresh.RowChosen = 0;
+            LoadManuyToList();
+        }
+        #endregion
+
+        #region שעון ופרסומות
+        private void tmrNow_Tick(object sender, EventArgs e)
+        {
+            lblTime.Text = DateTime.Now.ToString("HH:mm:ss");
+
+            //פרסומת חדשה כל עשר שניות
+            MoneShniyot++;
+            if (MoneShniyot % 10 != 0 || lstAdsInSoftware.Items.Count < 3)
+                return;
+
+            if (AdsMone + 3 > lstAdsInSoftware.Items.Count)
+                AdsMone = 0;
+
+            AdTitle = lstAdsInSoftware.Items[AdsMone].ToString();
+            AdUrl = lstAdsInSoftware.Items[AdsMone + 1].ToString();
+            AdPic = lstAdsInSoftware.Items[AdsMone + 2].ToString();
+            AdsMone += 3;
+
+            lblAdTitle.Text = AdTitle;
+            lblAdClickHere.Text = "לחץ כאן";
+            LoadTmuna(picAd, AdPic);
+        }
+
+        private void lblAdClickHere_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            PtichatPirsomet();
+        }
+
+        private void picAd_Click(object sender, EventArgs e)
+        {
+            PtichatPirsomet();
+        }
+
+        private void PtichatPirsomet()
+        {
+            Globals.PirsometClick = 1;
+            RashemPeilut("לחץ על פרסומת " + AdTitle + " " + AdUrl);
+            frmLogIn.NavigateWebURL(AdUrl, "xdg-open");
+        }
+
+        private void lblEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            RashemPeilut("לחץ על אימייל " + lblEmail.Text);
+            frmLogIn.NavigateWebURL("mailto:" + lblEmail.Text, "xdg-open");
+        }
+        #endregion
 
     }
 }

@@ -89,7 +89,7 @@ namespace Shorashim
 
                     txtFname.Text = Shoresh.Fname;
                     txtLname.Text = Shoresh.Lname;
-                    txtBdate.Text = Shoresh.Bdate;
+                    txtBdate.Value = DateTime.Parse(Shoresh.Bdate);
 
                     if (Shoresh.Niftar == 1)
                     {
@@ -100,7 +100,7 @@ namespace Shorashim
                     {
                         rdbNiftar.Checked = true;
                         txtNiftarDate.Visible = true;
-                        txtNiftarDate.Text = Shoresh.NiftarDate;
+                        txtNiftarDate.Value = DateTime.Parse(Shoresh.NiftarDate);
                     }
 
                     txtEmail.Text = Shoresh.Email;
@@ -270,13 +270,14 @@ namespace Shorashim
                     Globals.sqlSend = "INSERT INTO tblShorashimMan (UserId, Lname, Fname, Zachar, Bdate, Niftar, NiftarDate, Email, PicUrl, History) VALUES ('" + Shoresh.UserId + "', '" + EscapeSql(Shoresh.Lname) + "', '" + EscapeSql(Shoresh.Fname) + "', " + Shoresh.Zachar + ", '" + Shoresh.Bdate + "', " + Shoresh.Niftar + ", '" + Shoresh.NiftarDate + "', '" + EscapeSql(Shoresh.Email) + "', '" + EscapeQuotes(Shoresh.PicUrl) + "', '" + EscapeSql(Shoresh.History) + "')";
                 }
 
-                Globals.urlSend = "https://service.example/shorashim/newman.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
+                Globals.urlSend = Globals.ServiceUrl + "shorashim/newman.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
 
                 client = new WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
                 if (Globals.responseSend == "New record")
                 {
                     MessageBox.Show("הוספת שם חדש בהצלחה", "שם חדש", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult = DialogResult.OK;
                     Close();
                 }
                 else
@@ -378,7 +379,7 @@ namespace Shorashim
                     Globals.sqlSend = "UPDATE tblShorashimMan SET Lname = '" + EscapeSql(Shoresh.Lname) + "', Fname = '" + EscapeSql(Shoresh.Fname) + "', Zachar = " + Shoresh.Zachar + ", Bdate = '" + Shoresh.Bdate + "', Niftar = " + Shoresh.Niftar + ", NiftarDate = '" + Shoresh.NiftarDate + "', Email = '" + EscapeSql(Shoresh.Email) + "', PicUrl = '" + EscapeQuotes(Shoresh.PicUrl) + "', History = '" + EscapeSql(Shoresh.History) + "' WHERE ManId = '" + Shoresh.ManId + "'";
                 }
 
-                Globals.urlSend = "https://service.example/shorashim/haretzsql.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
+                Globals.urlSend = Globals.ServiceUrl + "shorashim/haretzsql.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
 
                 client = new WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
