@@ -174,6 +174,7 @@ namespace Shorashim
         {
             frmLogIn LogInForm = new frmLogIn();
             LogInForm.ShowDialog();
+            //חלון ההתחברות נסגר ב-Hide, שתחת Mono משאיר את החלון הראשי מושבת
             this.Enabled = true;
 
             try
