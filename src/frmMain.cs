@@ -781,12 +781,9 @@ namespace Shorashim
             KarovPratim(Shoresh.ZugManId, lblZugName, lblZugBdate, picZug, lblZugManId);
 
             //הגבלה למספר הילדים האפשריים
-            Shoresh.YeladimMaxRecords = Math.Min(yeladim.Count, lblYeled.Length);
-            for (Shoresh.MisparYeled = 1; Shoresh.MisparYeled <= lblYeled.Length; Shoresh.MisparYeled++)
+            for (int i = 0; i < lblYeled.Length; i++)
             {
-                int i = Shoresh.MisparYeled - 1;
-                Shoresh.YeledManId = Shoresh.MisparYeled <= Shoresh.YeladimMaxRecords ? yeladim[i] : null;
-                KarovPratim(Shoresh.YeledManId, lblYeled[i], lblBdateYeled[i], picYeled[i], lblYeledManId[i]);
+                KarovPratim(i < yeladim.Count ? yeladim[i] : null, lblYeled[i], lblBdateYeled[i], picYeled[i], lblYeledManId[i]);
             }
         }
 
@@ -795,14 +792,13 @@ namespace Shorashim
             lblManId.Text = "0";
             lblShem.Text = "";
             lblTaarich.Text = "";
-            pic.Load(Globals.NoPic);
 
-            if (manId == null)
-                return;
-
-            string[] pratim = HaretzSql("SELECT ManId, Fname, Lname, Bdate, PicUrl FROM tblShorashimMan WHERE ManId = '" + SqlText(manId) + "'");
+            string[] pratim = manId == null ? new string[0] : HaretzSql("SELECT ManId, Fname, Lname, Bdate, PicUrl FROM tblShorashimMan WHERE ManId = '" + SqlText(manId) + "'");
             if (pratim.Length < 5)
+            {
+                pic.Load(Globals.NoPic);
                 return;
+            }
 
             lblManId.Text = pratim[0];
             lblShem.Text = pratim[1] + " " + pratim[2];
