@@ -350,7 +350,7 @@ namespace Shorashim
 
         private void lnlContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            NavigateWebURL("https://support.example/contact/", "default");
+            NavigateWebURL("https://support.example/contact/", "xdg-open");
         }
 
         internal static void NavigateWebURL(string URL, string browser = "default")

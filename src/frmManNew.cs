@@ -428,7 +428,7 @@ namespace Shorashim
             Globals.Peilut = Globals.Peilut + "לחץ על אתר imgur " + Environment.NewLine;
             Globals.Peilut = Globals.Peilut.Replace(Environment.NewLine, "<br />");
 
-            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("https://imgur.com/") { UseShellExecute = true });
+            frmLogIn.NavigateWebURL("https://imgur.com/", "xdg-open");
         }
 
         protected override void Dispose(bool disposing)

@@ -90,6 +90,14 @@ namespace Shorashim.Tests
         }
 
         [Test]
+        public void ContactLinkOpensTheSupportPageAndLoginStays()
+        {
+            Ui.Call(login, "lnlContact_LinkClicked", null, null);
+            Assert.AreEqual("https://support.example/contact/", Sviva.Opened());
+            Assert.IsTrue(login.Visible);
+        }
+
+        [Test]
         public void ForgottenPasswordIsMailedAndUnknownEmailGoesToRegistration()
         {
             string email = Sviva.User();

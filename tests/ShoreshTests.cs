@@ -191,6 +191,24 @@ namespace Shorashim.Tests
         }
 
         [Test]
+        public void ImgurLinkOpensTheSiteAndTheFormStays()
+        {
+            Globals.AdkenPratim = 0;
+            var form = new frmManNew();
+            form.Show();
+            try
+            {
+                Ui.Call(form, "lblFlicker_LinkClicked", null, null);
+                Assert.AreEqual("https://imgur.com/", Sviva.Opened());
+                Assert.IsTrue(form.Visible);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Test]
         public void EditingChangesTheListedName()
         {
             Open(Dana, "Levi|Yossi|1|2015-01-01|1|");
