@@ -39,14 +39,14 @@ namespace Shorashim
 
             this.Cursor = Cursors.WaitCursor;
 
-            Globals.EmailAddress = txtEmailAddress.Text;
+            Globals.EmailAddress = txtEmailAddress.Text.Trim();
             Globals.Sisma = txtPassword.Text;
 
-            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + Globals.EmailAddress + "') AND (password = '" + Globals.Sisma + "')  AND (softname = '" + Globals.Tochna + "')";
+            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + frmMain.SqlText(Globals.EmailAddress) + "') AND (password = '" + frmMain.SqlText(Globals.Sisma) + "')  AND (softname = '" + frmMain.SqlText(Globals.Tochna) + "')";
 
             try
             {
-                Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
+                Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + frmMain.UrlText(Globals.sqlSend);
                 client = new System.Net.WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
             }
@@ -149,15 +149,23 @@ namespace Shorashim
                 return;
             }                
 
-            Globals.EmailAddress = txtEmailAddressNew.Text;
+            Globals.EmailAddress = txtEmailAddressNew.Text.Trim();
             Globals.Sisma = txtPasswordNew.Text;
             Globals.FullName = txtFullName.Text;
 
-            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + Globals.EmailAddress + "') AND (softname = '" + Globals.Tochna + "')";
+            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + frmMain.SqlText(Globals.EmailAddress) + "') AND (softname = '" + frmMain.SqlText(Globals.Tochna) + "')";
 
-            string urlCheck = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
-            client = new System.Net.WebClient();
-            Globals.responseSend = client.DownloadString(urlCheck);
+            string urlCheck = Globals.AccountsUrl + "userlogin.php?sqlqu=" + frmMain.UrlText(Globals.sqlSend);
+            try
+            {
+                client = new System.Net.WebClient();
+                Globals.responseSend = client.DownloadString(urlCheck);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
 
             if (Globals.responseSend != "Invalid")
             {                
@@ -198,9 +206,9 @@ namespace Shorashim
                 }
 
                 Globals.sqlSend = "INSERT INTO tblUser (emailaddress, fullname, password, softname, userstatus, startdate, enddate) VALUES ('" +
-                    Globals.EmailAddress + "', '" + Globals.FullName + "', '" + Globals.Sisma + "', '" + Globals.Tochna + "', '" + Globals.UserStatus + "', '" + Globals.StartDate + "', '" + Globals.EndDate + "')";
+                    frmMain.SqlText(Globals.EmailAddress) + "', '" + frmMain.SqlText(Globals.FullName) + "', '" + frmMain.SqlText(Globals.Sisma) + "', '" + frmMain.SqlText(Globals.Tochna) + "', '" + frmMain.SqlText(Globals.UserStatus) + "', '" + frmMain.SqlText(Globals.StartDate) + "', '" + frmMain.SqlText(Globals.EndDate) + "')";
 
-                Globals.urlSend = Globals.AccountsUrl + "newuserlogin.php?sqlqu=" + Globals.sqlSend;
+                Globals.urlSend = Globals.AccountsUrl + "newuserlogin.php?sqlqu=" + frmMain.UrlText(Globals.sqlSend);
                 client = new System.Net.WebClient();
                 Globals.responseSend = client.DownloadString(Globals.urlSend);
 
@@ -213,8 +221,8 @@ namespace Shorashim
                     string string_eDate = "תהנו מהתוכנה " + Globals.Tochna + ". הסיסמא היא: " + Globals.Sisma;
                     string string_eFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
 
-                    Globals.sqlSend = "emailto=" + Globals.EmailAddress + "&emailsubject=" + string_sDate +
-                        "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
+                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
+                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
 
                     Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
@@ -235,8 +243,8 @@ namespace Shorashim
                     string_eDate = string_eDate.Replace(Environment.NewLine, "<br />");
                     string_eFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
 
-                    Globals.sqlSend = "emailto=" + Globals.SoftwareEmail + "&emailsubject=" + string_sDate +
-                        "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
+                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.SoftwareEmail) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
+                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
 
                     Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
@@ -269,13 +277,21 @@ namespace Shorashim
                 return;
             }
 
-            Globals.EmailAddress = txtEmailAddress.Text;
+            Globals.EmailAddress = txtEmailAddress.Text.Trim();
 
-            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + Globals.EmailAddress + "') AND (softname = '" + Globals.Tochna + "')";
+            Globals.sqlSend = "SELECT * FROM tblUser WHERE (emailaddress = '" + frmMain.SqlText(Globals.EmailAddress) + "') AND (softname = '" + frmMain.SqlText(Globals.Tochna) + "')";
 
-            Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + Globals.sqlSend;
-            client = new System.Net.WebClient();
-            Globals.responseSend = client.DownloadString(Globals.urlSend);
+            try
+            {
+                Globals.urlSend = Globals.AccountsUrl + "userlogin.php?sqlqu=" + frmMain.UrlText(Globals.sqlSend);
+                client = new System.Net.WebClient();
+                Globals.responseSend = client.DownloadString(Globals.urlSend);
+            }
+            catch
+            {
+                MessageBox.Show("חיבור אוןליין נכשל");
+                return;
+            }
 
             if (Globals.responseSend != "Invalid")
             {
@@ -309,8 +325,8 @@ namespace Shorashim
             string string_eDate = "This is your password for " + Globals.Tochna + " Software: " + Globals.Sisma;
             string string_eFrom = Globals.SoftwareEmailName + " <" + Globals.SoftwareEmail + ">";
 
-            Globals.sqlSend = "emailto=" + Globals.EmailAddress + "&emailsubject=" + string_sDate +
-                        "&emailmessage=" + string_eDate + "&emailfrom=" + string_eFrom;
+            Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
+                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
 
             Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
             client = new System.Net.WebClient();

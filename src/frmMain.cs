@@ -252,12 +252,12 @@ namespace Shorashim
          
         }
 
-        private static string SqlText(object value)
+        internal static string SqlText(object value)
         {
             return Convert.ToString(value).Replace("\\", "\\\\").Replace("'", "''");
         }
 
-        private static string UrlText(string value)
+        internal static string UrlText(string value)
         {
             return Uri.EscapeDataString(value ?? "");
         }

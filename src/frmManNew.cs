@@ -240,7 +240,7 @@ namespace Shorashim
                         txtEmail.Focus();
                         return;
                     }
-                    Shoresh.Email = txtEmail.Text;
+                    Shoresh.Email = txtEmail.Text.Trim();
                 }
                 else
                 {
@@ -272,8 +272,15 @@ namespace Shorashim
 
                 Globals.urlSend = Globals.ServiceUrl + "shorashim/newman.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
 
-                client = new WebClient();
-                Globals.responseSend = client.DownloadString(Globals.urlSend);
+                try
+                {
+                    client = new WebClient();
+                    Globals.responseSend = client.DownloadString(Globals.urlSend);
+                }
+                catch
+                {
+                    Globals.responseSend = "";
+                }
                 if (Globals.responseSend == "New record")
                 {
                     MessageBox.Show("הוספת שם חדש בהצלחה", "שם חדש", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -351,7 +358,7 @@ namespace Shorashim
                         txtEmail.Focus();
                         return;
                     }
-                    Shoresh.Email = txtEmail.Text;
+                    Shoresh.Email = txtEmail.Text.Trim();
                 }
                 else
                 {
@@ -381,8 +388,15 @@ namespace Shorashim
 
                 Globals.urlSend = Globals.ServiceUrl + "shorashim/haretzsql.php?sqlqu=" + Uri.EscapeDataString(Globals.sqlSend);
 
-                client = new WebClient();
-                Globals.responseSend = client.DownloadString(Globals.urlSend);
+                try
+                {
+                    client = new WebClient();
+                    Globals.responseSend = client.DownloadString(Globals.urlSend);
+                }
+                catch
+                {
+                    Globals.responseSend = "";
+                }
                 if (Globals.responseSend != "Invalid")
                 {
                     MessageBox.Show("ההרשמה נכשלה בגלל אחתה מהסיבות הבאות: 1.חיבור אוןליין לא פעיל  2.בעיה עם כתובת התמונה  3.תווים לא תקינים בתאור היסטוריה", "שגיאה", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -416,7 +430,7 @@ namespace Shorashim
                     txtPicUrl.Text = Globals.NoPic;
                 }
             }
-            else
+            else if (Globals.AdkenPratim == 0)
             {
                 txtPicUrl.Text = Globals.NoPic;
             }

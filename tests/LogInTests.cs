@@ -49,9 +49,10 @@ namespace Shorashim.Tests
         }
 
         [Test]
-        public void WrongPasswordAndEmptyFieldAreRefused()
+        public void OnlyTheRightPasswordLogsIn()
         {
-            Field<TextBox>("txtEmailAddress").Text = Sviva.User();
+            string email = Sviva.User();
+            Field<TextBox>("txtEmailAddress").Text = email;
             Field<TextBox>("txtPassword").Text = "sod9999";
             Field<Button>("btnLogIn").PerformClick();
             Field<TextBox>("txtPassword").Text = "";
@@ -59,19 +60,27 @@ namespace Shorashim.Tests
 
             CollectionAssert.AreEqual(new[] { "כתובת אימייל או סיסמא שגויים", "כתובת אימייל או סיסמא לא נכונים." }, Ui.Messages);
             Assert.IsTrue(login.Visible);
+
+            Sviva.Sql("UPDATE tblUser SET password = ? WHERE emailaddress = ?", "sod'1234", email);
+            Field<TextBox>("txtPassword").Text = "sod'1234";
+            Field<Button>("btnLogIn").PerformClick();
+            StringAssert.StartsWith("Test User", Ui.Messages[2]);
+            Assert.IsFalse(login.Visible);
         }
 
         [Test]
         public void NewUserIsRegisteredAndMailedOnceOnly()
         {
-            string email = "new." + System.DateTime.Now.Ticks + "@home.test";
+            string email = "o'hara." + System.DateTime.Now.Ticks + "@home.test";
             Ui.Call(login, "lnkNewUser_LinkClicked", null, null);
             Field<TextBox>("txtEmailAddressNew").Text = email;
             Field<TextBox>("txtPasswordNew").Text = "sod5678";
-            Field<TextBox>("txtFullName").Text = "Noa Cohen";
+            Field<TextBox>("txtFullName").Text = "Noa O'Hara";
+            Sviva.Offline(() => Field<Button>("btnNewRegistration").PerformClick());
+            CollectionAssert.AreEqual(new[] { "חיבור אוןליין נכשל" }, Ui.Messages);
             Field<Button>("btnNewRegistration").PerformClick();
 
-            Assert.AreEqual("Noa Cohen\tsod5678\tשורשים\tFree", Sviva.Sql("SELECT fullname, password, softname, userstatus FROM tblUser WHERE emailaddress = ?", email));
+            Assert.AreEqual("Noa O'Hara\tsod5678\tשורשים\tFree", Sviva.Sql("SELECT fullname, password, softname, userstatus FROM tblUser WHERE emailaddress = ?", email));
             string welcome = Sviva.Mail().Single(m => m.StartsWith("emailto: " + email + "\n"));
             StringAssert.Contains("sod5678", welcome);
             Assert.IsTrue(Field<Panel>("pnlLogin").Visible);
@@ -100,8 +109,11 @@ namespace Shorashim.Tests
         [Test]
         public void ForgottenPasswordIsMailedAndUnknownEmailGoesToRegistration()
         {
-            string email = Sviva.User();
+            string email = "o'" + Sviva.User();
+            Sviva.Sql("UPDATE tblUser SET emailaddress = ? WHERE emailaddress = ?", email, email.Substring(2));
             Field<TextBox>("txtEmailAddress").Text = email;
+            Sviva.Offline(() => Ui.Call(login, "lnkForgotPassword_LinkClicked", null, null));
+            CollectionAssert.AreEqual(new[] { "חיבור אוןליין נכשל" }, Ui.Messages);
             Ui.Call(login, "lnkForgotPassword_LinkClicked", null, null);
 
             string mail = Sviva.Mail().Single(m => m.StartsWith("emailto: " + email + "\n"));

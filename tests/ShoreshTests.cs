@@ -10,6 +10,7 @@ namespace Shorashim.Tests
     public class ShoreshTests
     {
         const string Dana = "Levi|Dana|2|1990-01-01|1|";
+        const string Failed = "ההרשמה נכשלה בגלל אחתה מהסיבות הבאות: 1.חיבור אוןליין לא פעיל  2.בעיה עם כתובת התמונה  3.תווים לא תקינים בתאור היסטוריה";
         string email;
         frmMain main;
 
@@ -168,7 +169,7 @@ namespace Shorashim.Tests
         }
 
         [Test]
-        public void NewPersonWithoutFirstNameOrWithBadEmailIsNotSaved()
+        public void NewPersonWithoutFirstNameOrWithBadEmailOrOfflineIsNotSaved()
         {
             Globals.AdkenPratim = 0;
             var form = new frmManNew();
@@ -180,13 +181,16 @@ namespace Shorashim.Tests
                 Ui.Field<TextBox>(form, "txtFname").Text = "Avi";
                 Ui.Field<TextBox>(form, "txtEmail").Text = "avi.home.test";
                 Ui.Field<Button>(form, "btnSave").PerformClick();
+                Ui.Field<TextBox>(form, "txtEmail").Text = "avi@home.test";
+                Sviva.Offline(() => Ui.Field<Button>(form, "btnSave").PerformClick());
+                Assert.IsTrue(form.Visible);
             }
             finally
             {
                 form.Dispose();
             }
 
-            CollectionAssert.AreEqual(new[] { "שם פרטי הינו שדה חובה", "נא הקלד כתובת אימייל תקינה" }, Ui.Messages);
+            CollectionAssert.AreEqual(new[] { "שם פרטי הינו שדה חובה", "נא הקלד כתובת אימייל תקינה", Failed }, Ui.Messages);
             Assert.AreEqual("0", Sviva.Sql("SELECT COUNT(*) FROM tblShorashimMan WHERE Lname = ?", "Refused"));
         }
 
@@ -212,17 +216,27 @@ namespace Shorashim.Tests
         public void EditingChangesTheListedName()
         {
             Open(Dana, "Levi|Yossi|1|2015-01-01|1|");
+            string picture = System.IO.Path.Combine(Sviva.Root, "src", "Properties", "TitleTop.png");
+            Sviva.Sql("UPDATE tblShorashimMan SET PicUrl = ? WHERE ManId = ?", picture, ManId("Yossi"));
             Choose("Yossi");
             string shown = null;
+            bool stayed = false;
             Ui.When<frmManNew>(form =>
             {
                 shown = Ui.Field<TextBox>(form, "txtFname").Text;
                 Ui.Field<TextBox>(form, "txtFname").Text = "Yosef";
+                // the picture dialog, cancelled
+                Ui.Field<Button>(form, "btnTmuna").PerformClick();
+                Sviva.Offline(() => Ui.Field<Button>(form, "btnUpdate").PerformClick());
+                stayed = form.Visible;
                 Ui.Field<Button>(form, "btnUpdate").PerformClick();
             });
             Click("btnManEdit");
 
             Assert.AreEqual("Yossi", shown);
+            Assert.AreEqual(Failed, Ui.Messages[0]);
+            Assert.IsTrue(stayed);
+            Assert.AreEqual(picture, Sviva.Sql("SELECT PicUrl FROM tblShorashimMan WHERE ManId = ?", ManId("Yosef")));
             CollectionAssert.AreEquivalent(new[] { "Dana", "Yosef" }, Listed());
             Assert.AreEqual("Yosef Levi", Text("lblShemChoose"));
         }

@@ -102,6 +102,22 @@ namespace Shorashim.Tests
             return email;
         }
 
+        /// <summary>Runs this with frmLogIn's and frmManNew's service addresses pointing where nothing answers.</summary>
+        public static void Offline(Action act)
+        {
+            string accounts = Globals.AccountsUrl, service = Globals.ServiceUrl;
+            Globals.AccountsUrl = Globals.ServiceUrl = "http://127.0.0.1:1/";
+            try
+            {
+                act();
+            }
+            finally
+            {
+                Globals.AccountsUrl = accounts;
+                Globals.ServiceUrl = service;
+            }
+        }
+
         /// <summary>Starts frmMain as the program does, logging in through frmLogIn.</summary>
         public static frmMain OpenMain(string email)
         {
@@ -201,6 +217,13 @@ namespace Shorashim.Tests
                     return;
                 }
 
+                // a file dialog: the user cancels it
+                if (form.GetType().Name == "DialogForm")
+                {
+                    form.DialogResult = DialogResult.Cancel;
+                    return;
+                }
+
                 int i = form.Modal ? expected.FindIndex(p => p.Key == form.GetType()) : -1;
                 if (i >= 0)
                 {
@@ -209,7 +232,19 @@ namespace Shorashim.Tests
                     if (form is frmLogIn)
                         logins.Add(form);
                     // after this tick, so that the timer goes on ticking inside what the action opens
-                    form.BeginInvoke((Action)(() => act(form)));
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            act(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            // left unhandled by the program: recorded, and the form closed, so that the test goes on to fail
+                            Messages.Add(ex.Message);
+                            form.Close();
+                        }
+                    }));
                     return;
                 }
             }
