@@ -33,7 +33,7 @@ namespace Shorashim
             this.pnlNewRegistration = new System.Windows.Forms.Panel();
             this.btnCancel = new System.Windows.Forms.Button();
             this.lnkNewUser = new System.Windows.Forms.LinkLabel();
-            this.lnlContact = new System.Windows.Forms.LinkLabel();
+            this.lnkContact = new System.Windows.Forms.LinkLabel();
             this.pnlLogin.SuspendLayout();
             this.pnlNewRegistration.SuspendLayout();
             this.SuspendLayout();
@@ -204,23 +204,23 @@ namespace Shorashim
             this.lnkNewUser.Text = "צור משתמש חדש";
             this.lnkNewUser.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNewUser_LinkClicked);
             // 
-            // lnlContact
+            // lnkContact
             // 
-            this.lnlContact.AutoSize = true;
-            this.lnlContact.Location = new System.Drawing.Point(269, 149);
-            this.lnlContact.Name = "lnlContact";
-            this.lnlContact.Size = new System.Drawing.Size(53, 13);
-            this.lnlContact.TabIndex = 16;
-            this.lnlContact.TabStop = true;
-            this.lnlContact.Text = "צור קשר!";
-            this.lnlContact.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnlContact_LinkClicked);
+            this.lnkContact.AutoSize = true;
+            this.lnkContact.Location = new System.Drawing.Point(269, 149);
+            this.lnkContact.Name = "lnkContact";
+            this.lnkContact.Size = new System.Drawing.Size(53, 13);
+            this.lnkContact.TabIndex = 16;
+            this.lnkContact.TabStop = true;
+            this.lnkContact.Text = "צור קשר!";
+            this.lnkContact.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkContact_LinkClicked);
             // 
             // frmLogIn
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(374, 378);
-            this.Controls.Add(this.lnlContact);
+            this.Controls.Add(this.lnkContact);
             this.Controls.Add(this.lnkNewUser);
             this.Controls.Add(this.pnlNewRegistration);
             this.Controls.Add(this.pnlLogin);
@@ -258,6 +258,6 @@ namespace Shorashim
         private System.Windows.Forms.Panel pnlNewRegistration;
         private System.Windows.Forms.LinkLabel lnkNewUser;
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.LinkLabel lnlContact;
+        private System.Windows.Forms.LinkLabel lnkContact;
     }
 }

@@ -364,7 +364,7 @@ namespace Shorashim
             pnlLogin.Visible = true;
         }
 
-        private void lnlContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkContact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             NavigateWebURL("https://support.example/contact/", "xdg-open");
         }

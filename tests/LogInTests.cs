@@ -101,7 +101,7 @@ namespace Shorashim.Tests
         [Test]
         public void ContactLinkOpensTheSupportPageAndLoginStays()
         {
-            Ui.Call(login, "lnlContact_LinkClicked", null, null);
+            Ui.Call(login, "lnkContact_LinkClicked", null, null);
             Assert.AreEqual("https://support.example/contact/", Sviva.Opened());
             Assert.IsTrue(login.Visible);
         }
