@@ -21,7 +21,7 @@ namespace Shorashim
         private RadioButton rdbNekeva;
         private Label label4;
         private DateTimePicker txtBdate;
-        private TextBox txtHdtae;
+        private TextBox txtHdate;
         private Label label5;
         private Label label6;
         private RadioButton rdbNiftar;
@@ -152,7 +152,7 @@ namespace Shorashim
 
         private void txtBdate_ValueChanged(object sender, EventArgs e)
         {
-            txtHdtae.Text = GetHebrewJewishDateString(txtBdate.Value, true);
+            txtHdate.Text = GetHebrewJewishDateString(txtBdate.Value, true);
         }
 
         public static string GetHebrewJewishDateString(DateTime anyDate, bool addDayOfWeek)
@@ -466,7 +466,7 @@ namespace Shorashim
             this.rdbNekeva = new System.Windows.Forms.RadioButton();
             this.label4 = new System.Windows.Forms.Label();
             this.txtBdate = new System.Windows.Forms.DateTimePicker();
-            this.txtHdtae = new System.Windows.Forms.TextBox();
+            this.txtHdate = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.rdbNiftar = new System.Windows.Forms.RadioButton();
@@ -576,13 +576,13 @@ namespace Shorashim
             this.txtBdate.TabIndex = 8;
             this.txtBdate.ValueChanged += new System.EventHandler(this.txtBdate_ValueChanged);
             // 
-            // txtHdtae
+            // txtHdate
             // 
-            this.txtHdtae.Enabled = false;
-            this.txtHdtae.Location = new System.Drawing.Point(169, 162);
-            this.txtHdtae.Name = "txtHdtae";
-            this.txtHdtae.Size = new System.Drawing.Size(156, 20);
-            this.txtHdtae.TabIndex = 10;
+            this.txtHdate.Enabled = false;
+            this.txtHdate.Location = new System.Drawing.Point(169, 162);
+            this.txtHdate.Name = "txtHdate";
+            this.txtHdate.Size = new System.Drawing.Size(156, 20);
+            this.txtHdate.TabIndex = 10;
             // 
             // label5
             // 
@@ -823,7 +823,7 @@ namespace Shorashim
             this.Controls.Add(this.txtNiftarDate);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label6);
-            this.Controls.Add(this.txtHdtae);
+            this.Controls.Add(this.txtHdate);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.txtBdate);
             this.Controls.Add(this.label4);

@@ -158,7 +158,7 @@ namespace Shorashim.Tests
             {
                 Fill(form, "Avi", true);
                 Ui.Field<DateTimePicker>(form, "txtBdate").Value = new DateTime(1990, 6, 15);
-                hebrew = Ui.Field<TextBox>(form, "txtHdtae").Text;
+                hebrew = Ui.Field<TextBox>(form, "txtHdate").Text;
                 Ui.Field<Button>(form, "btnSave").PerformClick();
             });
             Click("btnManAddNew");
