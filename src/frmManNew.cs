@@ -43,7 +43,7 @@ namespace Shorashim
         internal Button btnSave;
         internal Button btnTmuna;
         internal PictureBox picMan;
-        internal LinkLabel lblFlicker;
+        internal LinkLabel lblImgur;
         private WebClient client = new WebClient();
         private IContainer components = null;
 
@@ -436,7 +436,7 @@ namespace Shorashim
             }
         }
 
-        private void lblFlicker_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lblImgur_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //פעולת משתמש  // 
             Globals.Peilut = Globals.Peilut + "לחץ על אתר imgur " + Environment.NewLine;
@@ -488,7 +488,7 @@ namespace Shorashim
             this.btnSave = new System.Windows.Forms.Button();
             this.btnTmuna = new System.Windows.Forms.Button();
             this.picMan = new System.Windows.Forms.PictureBox();
-            this.lblFlicker = new System.Windows.Forms.LinkLabel();
+            this.lblImgur = new System.Windows.Forms.LinkLabel();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picMan)).BeginInit();
@@ -785,26 +785,26 @@ namespace Shorashim
             this.picMan.TabIndex = 41;
             this.picMan.TabStop = false;
             // 
-            // lblFlicker
+            // lblImgur
             // 
-            this.lblFlicker.AutoSize = true;
-            this.lblFlicker.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlicker.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            this.lblFlicker.Location = new System.Drawing.Point(19, 336);
-            this.lblFlicker.Name = "lblFlicker";
-            this.lblFlicker.Size = new System.Drawing.Size(123, 17);
-            this.lblFlicker.TabIndex = 182;
-            this.lblFlicker.TabStop = true;
-            this.lblFlicker.Text = "אתר התמונות: Imgur";
-            this.lblFlicker.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblFlicker.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblFlicker_LinkClicked);
+            this.lblImgur.AutoSize = true;
+            this.lblImgur.BackColor = System.Drawing.Color.Transparent;
+            this.lblImgur.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            this.lblImgur.Location = new System.Drawing.Point(19, 336);
+            this.lblImgur.Name = "lblImgur";
+            this.lblImgur.Size = new System.Drawing.Size(123, 17);
+            this.lblImgur.TabIndex = 182;
+            this.lblImgur.TabStop = true;
+            this.lblImgur.Text = "אתר התמונות: Imgur";
+            this.lblImgur.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblImgur.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblImgur_LinkClicked);
             // 
             // frmManNew
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(450, 499);
-            this.Controls.Add(this.lblFlicker);
+            this.Controls.Add(this.lblImgur);
             this.Controls.Add(this.picMan);
             this.Controls.Add(this.btnTmuna);
             this.Controls.Add(this.btnUpdate);

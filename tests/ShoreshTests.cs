@@ -202,7 +202,7 @@ namespace Shorashim.Tests
             form.Show();
             try
             {
-                Ui.Call(form, "lblFlicker_LinkClicked", null, null);
+                Ui.Call(form, "lblImgur_LinkClicked", null, null);
                 Assert.AreEqual("https://imgur.com/", Sviva.Opened());
                 Assert.IsTrue(form.Visible);
             }
