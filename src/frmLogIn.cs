@@ -216,13 +216,13 @@ namespace Shorashim
                 {
                     MessageBox.Show("הרשמה בוצעה בהצלחה");
 
-                    string string_sDate = "ברוכים הבאים לתוכנה " + Globals.Tochna;
+                    string nose = "ברוכים הבאים לתוכנה " + Globals.Tochna;
 
-                    string string_eDate = "תהנו מהתוכנה " + Globals.Tochna + ". הסיסמא היא: " + Globals.Sisma;
-                    string string_eFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
+                    string tochen = "תהנו מהתוכנה " + Globals.Tochna + ". הסיסמא היא: " + Globals.Sisma;
+                    string meet = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
 
-                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
-                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
+                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(nose) +
+                        "&emailmessage=" + frmMain.UrlText(tochen) + "&emailfrom=" + frmMain.UrlText(meet);
 
                     Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
@@ -233,18 +233,18 @@ namespace Shorashim
                     else
                     { MessageBox.Show("שליחת אימייל אליך נכשלה."); return; }
 
-                    string_sDate = "הרשמה חדשה לתוכנה " + Globals.Tochna;
+                    nose = "הרשמה חדשה לתוכנה " + Globals.Tochna;
 
-                    string_eDate = "הרשמה חדשה לתוכנה " + Globals.Tochna + Environment.NewLine;
-                    string_eDate = string_eDate.Replace(Environment.NewLine, "<br />");
-                    string_eDate = string_eDate + "אימייל: " + Globals.EmailAddress + Environment.NewLine;
-                    string_eDate = string_eDate.Replace(Environment.NewLine, "<br />");
-                    string_eDate = string_eDate + "שם מלא: " + Globals.FullName + Environment.NewLine;
-                    string_eDate = string_eDate.Replace(Environment.NewLine, "<br />");
-                    string_eFrom = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
+                    tochen = "הרשמה חדשה לתוכנה " + Globals.Tochna + Environment.NewLine;
+                    tochen = tochen.Replace(Environment.NewLine, "<br />");
+                    tochen = tochen + "אימייל: " + Globals.EmailAddress + Environment.NewLine;
+                    tochen = tochen.Replace(Environment.NewLine, "<br />");
+                    tochen = tochen + "שם מלא: " + Globals.FullName + Environment.NewLine;
+                    tochen = tochen.Replace(Environment.NewLine, "<br />");
+                    meet = Globals.SoftwareEmailName + "<" + Globals.SoftwareEmail + ">";
 
-                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.SoftwareEmail) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
-                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
+                    Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.SoftwareEmail) + "&emailsubject=" + frmMain.UrlText(nose) +
+                        "&emailmessage=" + frmMain.UrlText(tochen) + "&emailfrom=" + frmMain.UrlText(meet);
 
                     Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
                     client = new System.Net.WebClient();
@@ -320,13 +320,13 @@ namespace Shorashim
 
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-            string string_sDate = "Your Password for " + Globals.Tochna + " Software";
+            string nose = "Your Password for " + Globals.Tochna + " Software";
 
-            string string_eDate = "This is your password for " + Globals.Tochna + " Software: " + Globals.Sisma;
-            string string_eFrom = Globals.SoftwareEmailName + " <" + Globals.SoftwareEmail + ">";
+            string tochen = "This is your password for " + Globals.Tochna + " Software: " + Globals.Sisma;
+            string meet = Globals.SoftwareEmailName + " <" + Globals.SoftwareEmail + ">";
 
-            Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(string_sDate) +
-                        "&emailmessage=" + frmMain.UrlText(string_eDate) + "&emailfrom=" + frmMain.UrlText(string_eFrom);
+            Globals.sqlSend = "emailto=" + frmMain.UrlText(Globals.EmailAddress) + "&emailsubject=" + frmMain.UrlText(nose) +
+                        "&emailmessage=" + frmMain.UrlText(tochen) + "&emailfrom=" + frmMain.UrlText(meet);
 
             Globals.urlSend = Globals.AccountsUrl + "doar.php?" + Globals.sqlSend;
             client = new System.Net.WebClient();
