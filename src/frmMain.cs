@@ -296,8 +296,6 @@ namespace Shorashim
                 return;
             }
 
-            DataGridViewImageColumn imgColumn = new DataGridViewImageColumn();
-
             dtgManuyList.Columns.Clear();
             dtgManuyList.Columns.Add("UserId", "קוד");
             dtgManuyList.Columns.Add("ManId", "קוד");
@@ -389,8 +387,7 @@ namespace Shorashim
             #region טעינת נתוני הלוח לפי שורש אחרון שנבחר
             dtgManuyList.CurrentCell = dtgManuyList.Rows[Shoresh.RowChosen].Cells[3];
             DataGridViewCell cell = dtgManuyList.CurrentCell;
-            DataGridViewCellEventArgs arg = new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex);
-            dtgManuyList_CellClick(dtgManuyList, arg);
+            dtgManuyList_CellClick(dtgManuyList, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
             #endregion
 
             this.Cursor = Cursors.Default;
