@@ -547,12 +547,12 @@ namespace Shorashim
 
             int x1 = 0;
             Shoresh.MisparAch = 0;
-            foreach (string row3 in AchimList)
+            foreach (string row in AchimList)
             {
                 x1++;
                 if (0 == x1 % (4))
                 {
-                    Shoresh.AchManId = row3;
+                    Shoresh.AchManId = row;
                     Shoresh.MisparAch++;
                     AchPratim();
                 }
